@@ -1,0 +1,4 @@
+namespace QuasaLia.WAModel.Common
+{
+    public enum MoneyType { InvestTotal, WithdrawTotal }
+}
