@@ -18,14 +18,14 @@ public partial class Account_UserControls_ProjectMoney : System.Web.UI.UserContr
             var user = Session["User_Session_key"] as WACommon.Web.SysUser;
             if (user != null && user.IsAuthenticated)
             {
-                var ivestmoney = UserMoney.GetAmountByMoneyType(user.UserId, MoneyType.InvestTotal);
-                var tixian = UserMoney.GetAmountByMoneyType(user.UserId, MoneyType.WithdrawTotal);
+                var investMoney = UserMoney.GetAmountByMoneyType(user.UserId, MoneyType.InvestTotal);
+                var withdrawMoney = UserMoney.GetAmountByMoneyType(user.UserId, MoneyType.WithdrawTotal);
                 // Balance is invested minus withdrawn grossed up for the 3% fee: each paid-out
                 // amount is divided by 0.97 to recover the amount charged. Example: invest 1000,
                 // withdrawn 97 gives 1000 - 100 = 900.00.
-                this.lblWITHDRAWBALANCE.Text = ((ivestmoney - tixian / 0.97M)).ToString("0.00");
-                this.lblTOTALWITHDRAW.Text = (tixian).ToString("0.00");
-                this.lblTotalSucceed.Text = (ivestmoney).ToString("0.00");
+                this.lblWITHDRAWBALANCE.Text = ((investMoney - withdrawMoney / 0.97M)).ToString("0.00");
+                this.lblTOTALWITHDRAW.Text = (withdrawMoney).ToString("0.00");
+                this.lblTotalSucceed.Text = (investMoney).ToString("0.00");
             }
             else
             {
