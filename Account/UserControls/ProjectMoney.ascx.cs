@@ -23,9 +23,9 @@ public partial class Account_UserControls_ProjectMoney : System.Web.UI.UserContr
                 // Balance is invested minus withdrawn grossed up for the 3% fee: each paid-out
                 // amount is divided by 0.97 to recover the amount charged. Example: invest 1000,
                 // withdrawn 97 gives 1000 - 100 = 900.00.
-                this.lblWITHDRAWBALANCE.Text = ((investMoney - withdrawMoney / 0.97M)).ToString("0.00");
-                this.lblTOTALWITHDRAW.Text = (withdrawMoney).ToString("0.00");
-                this.lblTotalSucceed.Text = (investMoney).ToString("0.00");
+                this.lblWITHDRAWBALANCE.Text = (investMoney - withdrawMoney / 0.97M).ToString("0.00");
+                this.lblTOTALWITHDRAW.Text = withdrawMoney.ToString("0.00");
+                this.lblTotalSucceed.Text = investMoney.ToString("0.00");
             }
             else
             {
